@@ -8,8 +8,49 @@ using UnityEngine.Analytics;
 using UnityEngine.SceneManagement;
 using Mono.Data.SqliteClient;
 using Text = UnityEngine.UI.Text;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 
 public partial class Selecao : MonoBehaviour {
+	public bool adsFree;
+	public GameObject ativarNoticia;
+	public GameObject caixaDialogo;
+	public string dialogo;
+	public int meuTime;
+	public string verficaBoss;
+	public Text tipoConta;
+	public int tipoContaVerifica;
+	public Text ranking;
+	public Sprite imagem1;
+	// Static, like verificaNoticia: the local database is updated and the event clock read once
+	// while the game runs.
+	public static bool atualizar;
+	public static int relogio;
+	public bool evento;
+	public IDbConnection dbconn;
+	private string conn;
+
+	// Settings: the time server that GetNetworkTime asks. It points at this machine unless the host
+	// sets another.
+	public static string servidorHora = "127.0.0.1";
+	public static int portaHora = 123;
+
+	// Saved talent levels, for battle code to read.
+	public static int talentHP;
+	public static int talentKI;
+	public static int talentATAQUE;
+	public static int talentDEFESA;
+	public static int talentPONTOSTREINO;
+	public static int talentCRITICO;
+
+	void Awake()
+	{
+		GenerateConnectionString("dbworldNovo.db");
+		ConectarAoServer();
+		int.TryParse(Dados._tipoConta, out tipoContaVerifica);
+	}
+
 	void Start () {
 		verificaQtdePontos.dificuldade = 1;
 		if(PlayerPrefs.GetInt("adsMob") == 0)
@@ -142,7 +183,7 @@ public partial class Selecao : MonoBehaviour {
 		}
 		Debug.Log("Nome Conta como era: "+Login_Menu.validaNome);
 		Debug.Log("Nome Conta como está: "+Dados._nomeEquipe);
-		if(Login_Menu.validaNome != null || Login_Menu.validaNome != string.Empty){
+		if(Login_Menu.validaNome == null || Login_Menu.validaNome == string.Empty){
 			Login_Menu.validaNome = Dados._nomeEquipe;
 		}
 		if(Login_Menu.validaNome != Dados._nomeEquipe && Dados._pontosConta >= 1000 && Dados._pontosConta <= 11000){
@@ -1568,5 +1609,52 @@ public partial class Selecao : MonoBehaviour {
 		carregarTalentDEFESA();
 		carregarTalentPONTOSTREINO();
 		carregarTalentCRITICO();
+		rankingNome(Dados._pontosConta);
 	}
+
+	// Copies the database from StreamingAssets to the persistent folder the first time, and names the copy.
+	void GenerateConnectionString(string DatabaseName)
+	{
+		string caminho = Path.Combine(Application.persistentDataPath, DatabaseName);
+		if (!File.Exists(caminho))
+		{
+			File.Copy(Path.Combine(Application.streamingAssetsPath, DatabaseName), caminho);
+		}
+		conn = "URI=file:" + caminho;
+	}
+
+	void ConectarAoServer()
+	{
+		dbconn = new SqliteConnection(conn);
+		dbconn.Open();
+	}
+
+	// Asks the time server (NTP): the transmit time is in bytes 40 to 47, seconds since 1900.
+	DateTime GetNetworkTime()
+	{
+		byte[] ntpData = new byte[48];
+		ntpData[0] = 0x1B;
+		using (UdpClient udp = new UdpClient())
+		{
+			udp.Client.ReceiveTimeout = 3000;
+			udp.Connect(servidorHora, portaHora);
+			udp.Send(ntpData, ntpData.Length);
+			IPEndPoint origem = null;
+			ntpData = udp.Receive(ref origem);
+		}
+		ulong segundos = (ulong)ntpData[40] << 24 | (ulong)ntpData[41] << 16 | (ulong)ntpData[42] << 8 | ntpData[43];
+		return new DateTime(1900, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(segundos).ToLocalTime();
+	}
+
+	void adsMob()
+	{
+		Advertising.ShowInterstitialAd();
+	}
+
+	void carregarTalentHP() { talentHP = PlayerPrefs.GetInt("talentHP"); }
+	void carregarTalentKI() { talentKI = PlayerPrefs.GetInt("talentKI"); }
+	void carregarTalentATAQUE() { talentATAQUE = PlayerPrefs.GetInt("talentATAQUE"); }
+	void carregarTalentDEFESA() { talentDEFESA = PlayerPrefs.GetInt("talentDEFESA"); }
+	void carregarTalentPONTOSTREINO() { talentPONTOSTREINO = PlayerPrefs.GetInt("talentPONTOSTREINO"); }
+	void carregarTalentCRITICO() { talentCRITICO = PlayerPrefs.GetInt("talentCRITICO"); }
 }

@@ -20,6 +20,7 @@ public class botao_Logar : MonoBehaviour {
     {
         if (Dados._nomeEquipe != string.Empty && Dados._pontosConta != 0 && Dados._tipoConta != string.Empty)
         {
+            SceneManager.LoadScene("Selecao");
         }
     }
     public void Logar()

@@ -1,0 +1,4 @@
+public class verificaQtdePontos
+{
+    public static int dificuldade;
+}

@@ -1,0 +1,4 @@
+// Stand-in for Photon PUN: bare types, for IPunObservable.
+public class PhotonStream { }
+
+public struct PhotonMessageInfo { }
