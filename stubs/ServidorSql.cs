@@ -20,11 +20,10 @@ public class ServidorSql
     TcpListener ouvinte;
     public int porta;
 
-    // Runs the script (if any) on the SQLite file before the server starts.
+    // Runs the script (its data) on the SQLite file before the server starts.
     public ServidorSql(string arquivoSqlite, string script)
     {
         arquivo = arquivoSqlite;
-        if (script == null) return;
         using (SqliteConnection db = new SqliteConnection("Data Source=" + arquivo))
         {
             db.Open();
