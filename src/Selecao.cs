@@ -94,25 +94,25 @@ public partial class Selecao : MonoBehaviour {
 		
 		if(Dados._ZGold >= 551000 && Dados._pontosConta <= 10000 ){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 		}
 		if(Dados._ZGold >= 2051000 && Dados._pontosConta <= 30000 ){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 		}
 		if(Dados._ZGold >= 5051000 && Dados._pontosConta <= 205000 ){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 		}
 		if(Dados._ZGold >= 250000 && Dados._pontosConta <= 5 ){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 		}
@@ -124,13 +124,13 @@ public partial class Selecao : MonoBehaviour {
 			v == "BANNED TEAM 08" || v == "BANNED TEAM 09" || v == "BANNED TEAM 10" || v == "BANNED TEAM 11" || v == "BANNED TEAM 12" || v == "BANNED TEAM 13" || v == "BANNED TEAM 14"
 			|| v == "BANNED TEAM 15" || v == "BANNED TEAM 16" || v == "BANNED TEAM 17" || v == "BANNED TEAM 18" || v == "BANNED TEAM 19"){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 		}
 		if(v == "GOKU" && Dados._pontosConta <= 1500 && Dados._ZGold >= 210000){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 		}
@@ -144,7 +144,7 @@ public partial class Selecao : MonoBehaviour {
 		
 		if(Dados._pontosConta >= 590001){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 			Application.LoadLevel("Tela_Inicial");
@@ -160,7 +160,7 @@ public partial class Selecao : MonoBehaviour {
 		int verificaPontos = 10;
 
 		if(Login_Menu.validaPontos <= 100000  && Dados._pontosConta >= 400000){
-			Dados._pontosConta = 0;
+			Dados._pontosConta = verificaPontos;
 			IDbCommand dbcmd5 = dbconn.CreateCommand();
 			dbcmd5.CommandText = "update Conta set Conta_PontosConta = " +  verificaPontos +" where Conta_Cod = '" + Dados._id + "'";
 			Debug.Log("Conta Atualizada!");
@@ -169,14 +169,14 @@ public partial class Selecao : MonoBehaviour {
 
 		if(Login_Menu.validaZgolds <= 5  && Dados._ZGold >= 350000 && Dados._pontosConta <= 1000){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 			Application.LoadLevel("Tela_Inicial");
 		}
 		if(Login_Menu.validaZgolds <= 100  && Dados._ZGold >= 500000 && Dados._pontosConta <= 10000){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}
 			Application.LoadLevel("Tela_Inicial");
@@ -188,7 +188,7 @@ public partial class Selecao : MonoBehaviour {
 		}
 		if(Login_Menu.validaNome != Dados._nomeEquipe && Dados._pontosConta >= 1000 && Dados._pontosConta <= 11000){
 			Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-			if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+			if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 				Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 			}	
 			Application.LoadLevel("Tela_Inicial");
@@ -219,6 +219,8 @@ public partial class Selecao : MonoBehaviour {
 			while(reader.Read()){
 				Login_Menu.contadorAutomatico = (int)reader["ItensMeu_Qtde"];
 			}
+			reader.Close();
+			dbcmd.Dispose();
 			Debug.Log("OK Item Automático! QTDE: "+Login_Menu.contadorAutomatico);
 		}
 		catch{
@@ -877,6 +879,7 @@ public partial class Selecao : MonoBehaviour {
                 }
             }
 			Debug.Log("Qual Conta é: "+intCont);
+			reader2.Close();
 			dbcmd3.Dispose();
 			try{
 			if(intCont != Dados._id){
@@ -1455,9 +1458,11 @@ public partial class Selecao : MonoBehaviour {
 				qtdeCompra = (int)reader1dawdwa["ItensMeu_Qtde"];
 				Debug.Log("QTDE Compra: "+qtdeCompra);	
 			}
+			reader1dawdwa.Close();
+			dbcmawdwa.Dispose();
 			if(qtdeCompra > 150){
 				Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-				if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+				if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 					Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 				}	
 			}
@@ -1491,19 +1496,19 @@ public partial class Selecao : MonoBehaviour {
 				Debug.Log("INICIA EVENTO 02!");
 				if(ItemVip.qtdeNivelVippoints <= 49000 && Dados._pontosConta <= 1000 && tipoContaVerifica >= 3){
 					Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-					if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+					if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 						Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 					}	
 				}
 				if(ItemVip.qtdeNivelVippoints <= 49000 && Dados._pontosConta <= 3000  && tipoContaVerifica >= 3){
 					Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-					if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+					if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 						Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 					}	
 				}
 				if(ItemVip.qtdeNivelVippoints >= 1100000 && Dados._pontosConta <= 5000){
 					Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
-					if(Dados._nomeEquipe == "ModTeam00001" || Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example" || Dados._nomeEquipe.Contains("ModTeam00001")  || Dados._nomeEquipe.Contains("[MOD]")){
+					if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
 						Promo.banir = 0; PlayerPrefs.SetInt("banir", 0);
 					}	
 				}
@@ -1582,7 +1587,7 @@ public partial class Selecao : MonoBehaviour {
 				Dados._dadosEventoDropItem02 = 0;
 				Dados._dadosZenis = 4;
 				Dados._dadosPontosTreino = 3;
-				Dados._dadosZSilver = 1;
+				Dados._dadosZSilver = 2;
 				Dados._dadosLevel = 3;
 				Debug.Log("EVENTO GRAVADO: ");
 			}

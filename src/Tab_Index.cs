@@ -15,7 +15,7 @@ public class Tab_Index : MonoBehaviour
     {
         // Tab moves focus to whatever the current selectable names as its "down" neighbour, not in
         // scene order.
-        if (Input.GetKeyDown(KeyCode.Tab))
+        if (Input.GetKeyDown(KeyCode.Tab) && system.currentSelectedGameObject != null && system.currentSelectedGameObject.GetComponent<Selectable>() != null)
         {
             Selectable next = system.currentSelectedGameObject.GetComponent<Selectable>().FindSelectableOnDown();
 

@@ -11,8 +11,8 @@ public class Testes : MonoBehaviour
 
     public Text textoRank;
     /// <summary>
-    /// The connection opens and the ranking loads as the scene starts. This blocks the frame until
-    /// the query returns.
+    /// The connection opens, the ranking loads and the connection closes as the scene starts. This
+    /// blocks the frame until the query returns.
     /// </summary>
     void Awake()
     {
@@ -22,7 +22,8 @@ public class Testes : MonoBehaviour
         _linhaDeConexao = strConnection;
 
         ConectarAoServer(_linhaDeConexao);
-        PersoTop(_conecao);
+        try { PersoTop(_conecao); }
+        finally { _conecao.Close(); }
     }
     private void ConectarAoServer(string LinhaDeConexao)
     {
@@ -51,5 +52,6 @@ public class Testes : MonoBehaviour
 
         reader.Close();
         reader = null;
+        escreva.Dispose();
     }
 }

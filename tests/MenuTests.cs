@@ -22,6 +22,14 @@ public class MenuTests
         // Nothing below the password field: the selection stays.
         Exemplo.Pressionar(KeyCode.Tab);
         Assert.Same(login.txtSenha.gameObject, EventSystem.current.currentSelectedGameObject);
+
+        // Nothing selected, or a selection that is no Selectable: Tab does nothing.
+        EventSystem.current.currentSelectedGameObject = null;
+        Exemplo.Pressionar(KeyCode.Tab);
+        Assert.Null(EventSystem.current.currentSelectedGameObject);
+        EventSystem.current.currentSelectedGameObject = GameObject.Find("btLogar");
+        Exemplo.Pressionar(KeyCode.Tab);
+        Assert.Same(GameObject.Find("btLogar"), EventSystem.current.currentSelectedGameObject);
     }
 
     [Fact]

@@ -1,5 +1,7 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 public class RankingTests
@@ -10,7 +12,13 @@ public class RankingTests
             File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "conta.sql")) + "delete from conta;" + contas);
         servidor.Iniciar(0);
         Dados._veja = servidor.LinhaDeConexao;
-        try { return Exemplo.CenaRanking().textoRank.text; }
+        try
+        {
+            Testes ranking = Exemplo.CenaRanking();
+            // The connection goes back to the pool once the ranking is read.
+            Assert.Equal(System.Data.ConnectionState.Closed, ((SqlConnection)typeof(Testes).GetField("_conecao", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ranking)).State);
+            return ranking.textoRank.text;
+        }
         finally { servidor.Parar(); }
     }
 

@@ -91,6 +91,8 @@ public class SelecaoTests : IDisposable
     [InlineData(1000, 350000, "Equipe Teste", "teste@mail.example", 5, "Equipe Teste", "Tela_Inicial")]
     [InlineData(10000, 500000, "Equipe Teste", "teste@mail.example", 100, "Equipe Teste", "Tela_Inicial")]
     [InlineData(5000, 1000, "Equipe Teste", "teste@mail.example", 1000, "Nome Antigo", "Tela_Inicial")]
+    [InlineData(10000, 551000, "[MOD] Equipe", "teste@mail.example", 551000, "[MOD] Equipe", null)]
+    [InlineData(10000, 551000, "ModTeam00001", "teste@mail.example", 551000, "ModTeam00001", null)]
     public void Trapacas_banem(int pontos, int zgold, string nome, string email, int validaZgolds, string validaNome, string cena)
     {
         Selecao.atualizar = true;
@@ -124,7 +126,7 @@ public class SelecaoTests : IDisposable
     public void Moderador_nao_e_banido()
     {
         Selecao.atualizar = true;
-        Conta("[MOD] Equipe", "teste@mail.example", 10000, 551000);
+        Conta("Equipe Teste", "moderador@mail.example", 10000, 551000);
 
         Iniciar(DateTime.UtcNow);
 
@@ -142,7 +144,7 @@ public class SelecaoTests : IDisposable
 
         Iniciar(DateTime.UtcNow);
 
-        Assert.Equal(0, Dados._pontosConta);
+        Assert.Equal(10, Dados._pontosConta);
         Assert.Equal(10L, Ler("select Conta_PontosConta from Conta where Conta_Cod = 7"));
     }
 
@@ -163,7 +165,7 @@ public class SelecaoTests : IDisposable
     }
 
     [Theory]
-    [InlineData(15, 72, 4, 3, 1, 3, "72 4 3 2 3")]
+    [InlineData(15, 72, 4, 3, 2, 3, "72 4 3 2 3")]
     [InlineData(21, 0, 1, 1, 1, 1, "0 1 1 1 1")]
     public void Evento_do_dia_10_ao_20(int dia, int item, int zenis, int treino, int zsilver, int level, string servidor)
     {
