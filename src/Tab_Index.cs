@@ -15,9 +15,10 @@ public class Tab_Index : MonoBehaviour
     {
         // Tab moves focus to whatever the current selectable names as its "down" neighbour, not in
         // scene order.
-        if (Input.GetKeyDown(KeyCode.Tab) && system.currentSelectedGameObject != null && system.currentSelectedGameObject.GetComponent<Selectable>() != null)
+        if (Input.GetKeyDown(KeyCode.Tab) && system.currentSelectedGameObject != null)
         {
-            Selectable next = system.currentSelectedGameObject.GetComponent<Selectable>().FindSelectableOnDown();
+            Selectable atual = system.currentSelectedGameObject.GetComponent<Selectable>();
+            Selectable next = atual != null ? atual.FindSelectableOnDown() : null;
 
             if (next != null)
             {
