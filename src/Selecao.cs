@@ -209,12 +209,10 @@ public partial class Selecao : MonoBehaviour {
 			GameObject.Find("btTalento").gameObject.SetActive(false);
 		}
 		
-		int test = Dados._id;
 		try{
 			ConectarAoServer();
 			IDbCommand dbcmd = dbconn.CreateCommand();
-			string sqlQuery = "SELECT * FROM Meus_Itens WHERE Itens_Cod = 91 AND Conta_Cod = " +test;
-			dbcmd.CommandText = sqlQuery;
+			dbcmd.CommandText = "SELECT * FROM Meus_Itens WHERE Itens_Cod = 91 AND Conta_Cod = " +Dados._id;
 			IDataReader reader = dbcmd.ExecuteReader();
 			while(reader.Read()){
 				Login_Menu.contadorAutomatico = (int)reader["ItensMeu_Qtde"];
@@ -1451,15 +1449,15 @@ public partial class Selecao : MonoBehaviour {
 			ConectarAoServer();
 			int intid = 4422;
 			int qtdeCompra = 0;
-			IDbCommand dbcmawdwa = dbconn.CreateCommand();
-			dbcmawdwa.CommandText = "SELECT * FROM Meus_Itens WHERE Itens_Cod = 71 AND Conta_Cod = " +intid;
-			IDataReader reader1dawdwa = dbcmawdwa.ExecuteReader();
-			while(reader1dawdwa.Read()){
-				qtdeCompra = (int)reader1dawdwa["ItensMeu_Qtde"];
+			IDbCommand dbcmdCompra = dbconn.CreateCommand();
+			dbcmdCompra.CommandText = "SELECT * FROM Meus_Itens WHERE Itens_Cod = 71 AND Conta_Cod = " +intid;
+			IDataReader readerCompra = dbcmdCompra.ExecuteReader();
+			while(readerCompra.Read()){
+				qtdeCompra = (int)readerCompra["ItensMeu_Qtde"];
 				Debug.Log("QTDE Compra: "+qtdeCompra);	
 			}
-			reader1dawdwa.Close();
-			dbcmawdwa.Dispose();
+			readerCompra.Close();
+			dbcmdCompra.Dispose();
 			if(qtdeCompra > 150){
 				Promo.banir = 2; PlayerPrefs.SetInt("banir", 2);
 				if(Dados._email == "Moderador@mail.example" || Dados._email == "moderador@mail.example"){
@@ -1470,27 +1468,25 @@ public partial class Selecao : MonoBehaviour {
 
 			Debug.Log("INICIA EVENTO 01!");
 			ConectarAoServer();
-			int test2 = 4400;
-			int temp2 = 1;
+			int contaVip = 4400;
+			int nivelVip = 1;
 			IDbCommand dbcmd2 = dbconn.CreateCommand();
-			dbcmd2.CommandText = "SELECT * FROM Meus_Itens WHERE Itens_Cod = 0 AND Conta_Cod = " + test2;
+			dbcmd2.CommandText = "SELECT * FROM Meus_Itens WHERE Itens_Cod = 0 AND Conta_Cod = " + contaVip;
 			IDataReader reader = dbcmd2.ExecuteReader();
 			while(reader.Read()){
 				int IDdoItem = (int)reader["Itens_Cod"];
-				int qtdePointsnivel = 0;
 				Debug.Log("ID do ITEM: "+IDdoItem);
 				if(IDdoItem == 0){
-					qtdePointsnivel = (int)reader["ItensMeu_Qtde"];
-					ItemVip.qtdeNivelVippoints = qtdePointsnivel;
+					ItemVip.qtdeNivelVippoints = (int)reader["ItensMeu_Qtde"];
 					Debug.Log("QTDE Nível Points: "+ItemVip.qtdeNivelVippoints);
-					temp2 = ItemVip.qtdeNivelVippoints / 30000;
-					if(temp2 < 1){
-						temp2 = 1;
+					nivelVip = ItemVip.qtdeNivelVippoints / 30000;
+					if(nivelVip < 1){
+						nivelVip = 1;
 					}
-					if(temp2 > 5){
-						temp2 = 5;
+					if(nivelVip > 5){
+						nivelVip = 5;
 					}
-					Debug.Log("Seu Nível é: "+temp2);
+					Debug.Log("Seu Nível é: "+nivelVip);
 
 				}
 				Debug.Log("INICIA EVENTO 02!");
@@ -1514,7 +1510,7 @@ public partial class Selecao : MonoBehaviour {
 				}
 				if(ItemVip.qtdeNivelVippoints >= 280241 && ItemVip.qtdeNivelVippoints <= 280341 && Dados._pontosConta <= 10){
 					IDbCommand dbcmd4 = dbconn.CreateCommand();
-					dbcmd4.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+1+" where Conta_Cod = '" + 4400 + "' AND Itens_Cod = '" + 0 + "'";
+					dbcmd4.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+1+" where Conta_Cod = '" + contaVip + "' AND Itens_Cod = '" + 0 + "'";
 					dbcmd4.ExecuteNonQuery();
 					dbcmd4.Dispose();
 
@@ -1522,11 +1518,11 @@ public partial class Selecao : MonoBehaviour {
 					dbcmd3p.CommandText = "update Conta set TpConta_Cod = 1  where Conta_Cod = '" + Dados._id + "'";
 					dbcmd3p.ExecuteNonQuery();
 					dbcmd3p.Dispose();
-					temp2 = 1;
+					nivelVip = 1;
 				}
 				if(ItemVip.qtdeNivelVippoints >= 280241 && ItemVip.qtdeNivelVippoints <= 281241 && Dados._pontosConta <= 100){
 					IDbCommand dbcmd14a = dbconn.CreateCommand();
-					dbcmd14a.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+1+" where Conta_Cod = '" + 4400 + "' AND Itens_Cod = '" + 0 + "'";
+					dbcmd14a.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+1+" where Conta_Cod = '" + contaVip + "' AND Itens_Cod = '" + 0 + "'";
 					dbcmd14a.ExecuteNonQuery();
 					dbcmd14a.Dispose();
 
@@ -1534,11 +1530,11 @@ public partial class Selecao : MonoBehaviour {
 					dbcmd3v.CommandText = "update Conta set TpConta_Cod = 1  where Conta_Cod = '" + Dados._id + "'";
 					dbcmd3v.ExecuteNonQuery();
 					dbcmd3v.Dispose();
-					temp2 = 1;
+					nivelVip = 1;
 				}
 				if(ItemVip.qtdeNivelVippoints >= 280241 && ItemVip.qtdeNivelVippoints <= 282241 && Dados._pontosConta <= 1000){
 					IDbCommand dbcmd26 = dbconn.CreateCommand();
-					dbcmd26.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+1+" where Conta_Cod = '" + 4400 + "' AND Itens_Cod = '" + 0 + "'";
+					dbcmd26.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+1+" where Conta_Cod = '" + contaVip + "' AND Itens_Cod = '" + 0 + "'";
 					dbcmd26.ExecuteNonQuery();
 					dbcmd26.Dispose();
 
@@ -1546,11 +1542,11 @@ public partial class Selecao : MonoBehaviour {
 					dbcmd3X.CommandText = "update Conta set TpConta_Cod = 1  where Conta_Cod = '" + Dados._id + "'";
 					dbcmd3X.ExecuteNonQuery();
 					dbcmd3X.Dispose();
-					temp2 = 1;
+					nivelVip = 1;
 				}
 				if(ItemVip.qtdeNivelVippoints >= 405241 && Dados._pontosConta <= 10000){
 					IDbCommand dbcmd36 = dbconn.CreateCommand();
-					dbcmd36.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+10000+" where Conta_Cod = '" + 4400 + "' AND Itens_Cod = '" + 0 + "'";
+					dbcmd36.CommandText = "update Meus_Itens set ItensMeu_Qtde = 0 +"+10000+" where Conta_Cod = '" + contaVip + "' AND Itens_Cod = '" + 0 + "'";
 					dbcmd36.ExecuteNonQuery();
 					dbcmd36.Dispose();
 
@@ -1558,13 +1554,13 @@ public partial class Selecao : MonoBehaviour {
 					dbcmd3g.CommandText = "update Conta set TpConta_Cod = 2  where Conta_Cod = '" + Dados._id + "'";
 					dbcmd3g.ExecuteNonQuery();
 					dbcmd3g.Dispose();
-					temp2 = 1;
+					nivelVip = 1;
 				}
 			}
 			reader.Close();
 			reader = null;
 			Debug.Log("INICIA EVENTO 03!");
-			if(temp2 >= 5){
+			if(nivelVip >= 5){
 				tipoContaVerifica = 3;
 				if(tipoContaVerifica == 3){
 					tipoConta.text = "Vip Plus";
@@ -1580,7 +1576,7 @@ public partial class Selecao : MonoBehaviour {
 			if(GetNetworkTime().Day >= 10 && GetNetworkTime().Day <= 20){
 				evento = false;
 				IDbCommand dbcmdServ = dbconn.CreateCommand();
-				dbcmdServ.CommandText = "update Servidor set Serv_ItemCod01 = 72 , Serv_QtdeItemCod01 = "+temp2+", Serv_ItemCod02 = 0 , Serv_QtdeItemCod02 = "+0+", Serv_Zenis = 4 , Serv_Treino = 3 , Serv_ZSilver = 2 , Serv_Level = 3  where Serv_Cod = 0 ";
+				dbcmdServ.CommandText = "update Servidor set Serv_ItemCod01 = 72 , Serv_QtdeItemCod01 = "+nivelVip+", Serv_ItemCod02 = 0 , Serv_QtdeItemCod02 = "+0+", Serv_Zenis = 4 , Serv_Treino = 3 , Serv_ZSilver = 2 , Serv_Level = 3  where Serv_Cod = 0 ";
 				dbcmdServ.ExecuteNonQuery();
             	dbcmdServ.Dispose();
 				Dados._dadosEventoDropItem01 = 72;
