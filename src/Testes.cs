@@ -4,9 +4,6 @@ using UnityEngine.UI;
 
 public class Testes : MonoBehaviour
 {
-    private string strConnection;
-
-    private string _linhaDeConexao;
     private SqlConnection _conecao;
 
     public Text textoRank;
@@ -16,12 +13,9 @@ public class Testes : MonoBehaviour
     /// </summary>
     void Awake()
     {
-        strConnection = Dados._veja;
-
         Debug.Log(Dados._id);
-        _linhaDeConexao = strConnection;
 
-        ConectarAoServer(_linhaDeConexao);
+        ConectarAoServer(Dados._veja);
         try { PersoTop(_conecao); }
         finally { _conecao.Close(); }
     }
