@@ -27,13 +27,11 @@ public partial class Selecao : MonoBehaviour
             // 700, then 700 / 10 = 70, then 0.7.
             resultado = (codigo * 100);
             resultado = resultado / 10;
-            float r = 0;
             // The float cast runs first, so "* 1 / 100" is done in float. Grouping 1 / 100 on its
             // own would be integer division, giving 0 and an empty bar.
-            r = (float)resultado * 1/100;
             // FindGameObjectWithTag returns null when no object has the tag, and the GetComponent
             // call then throws. The scene needs objects tagged "exp" and "imgRank".
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1/100;
             // Resources.Load looks inside a Resources folder. A missing Rank sprite returns null,
             // and the badge then shows no image.
             imagem1 = Resources.Load<Sprite>("Rank/Rank_000");
@@ -48,9 +46,7 @@ public partial class Selecao : MonoBehaviour
             // The largest one, (700000 - 400000) * 100 = 30,000,000, fits.
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (30 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_001");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -60,9 +56,7 @@ public partial class Selecao : MonoBehaviour
             meio = 30;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (50 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_002");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -74,9 +68,7 @@ public partial class Selecao : MonoBehaviour
             // Decimal division keeps the fraction. 51 points gives 100 / 150 = 0.67, where int
             // division would give 0 and an empty bar.
             resultado = resultado / (200 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_003");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -86,9 +78,7 @@ public partial class Selecao : MonoBehaviour
             meio = 200;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (400 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_004");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -98,9 +88,7 @@ public partial class Selecao : MonoBehaviour
             meio = 400;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (700 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_005");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -110,9 +98,7 @@ public partial class Selecao : MonoBehaviour
             meio = 700;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (1500 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_006");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -122,9 +108,7 @@ public partial class Selecao : MonoBehaviour
             meio = 1500;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (4500 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_007");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -136,9 +120,7 @@ public partial class Selecao : MonoBehaviour
             meio = 4500;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (8999 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_008");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -148,9 +130,7 @@ public partial class Selecao : MonoBehaviour
             meio = 8999;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (20000 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_009");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -160,9 +140,7 @@ public partial class Selecao : MonoBehaviour
             meio = 20000;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (50000 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_010");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -172,9 +150,7 @@ public partial class Selecao : MonoBehaviour
             meio = 50000;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (100000 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_011");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -184,9 +160,7 @@ public partial class Selecao : MonoBehaviour
             meio = 100000;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (200000 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_012");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -196,9 +170,7 @@ public partial class Selecao : MonoBehaviour
             meio = 200000;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (400000 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_013");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
@@ -208,9 +180,7 @@ public partial class Selecao : MonoBehaviour
             meio = 400000;
             resultado = ((codigo - meio) * 100);
             resultado = resultado / (700000 - meio);
-            float r = 0;
-            r = (float)resultado * 1 / 100;
-            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = r;
+            GameObject.FindGameObjectWithTag("exp").GetComponent<Image>().fillAmount = (float)resultado * 1 / 100;
             imagem1 = Resources.Load<Sprite>("Rank/Rank_014");
             GameObject.FindGameObjectWithTag("imgRank").GetComponent<Image>().sprite = imagem1;
         }
