@@ -41,6 +41,7 @@ public class SelecaoTests : IDisposable
     // Awake and Start of the selection scene, with the time server answering that date.
     Selecao Iniciar(DateTime data)
     {
+        hora?.Parar();
         hora = new ServidorHora(data);
         Selecao.portaHora = hora.Iniciar(0);
         Selecao selecao = Exemplo.CenaSelecao();
